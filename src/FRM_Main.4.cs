@@ -165,6 +165,11 @@ namespace ZenneRo
                         break;
 
                     case "BTN_Ver_Rcv":
+                    case "BTN_EncDec_GetStats":
+                    case "BTN_EncDec_OutSend":
+                    case "BTN_EncDec_SclSend":
+                    case "BTN_EncDec_Vga1Send":
+                    case "BTN_EncDec_Save":
                         Data_Send();
                         break;
 
@@ -212,7 +217,7 @@ namespace ZenneRo
                             (EncDec_Data.btSDI_out[1, 0] >= 2) ||
                             (EncDec_Data.btSDI_out[1, 1] >= 2) ||
                             (EncDec_Data.btLine_gain[0] >= 3) ||
-                            (EncDec_Data.btLine_gain[0] >= 3) ||
+                            (EncDec_Data.btLine_gain[1] >= 3) ||
                             (EncDec_Data.btSDI_av_out[0] >= 4) ||
                             (EncDec_Data.btSDI_av_out[1] >= 4) ||
                             (EncDec_Data.btOver_scan[0] >= 3) ||
@@ -357,7 +362,7 @@ namespace ZenneRo
                             (EncDec_Data.btSDI_out[1, 0] >= 2) ||
                             (EncDec_Data.btSDI_out[1, 1] >= 2) ||
                             (EncDec_Data.btLine_gain[0] >= 3) ||
-                            (EncDec_Data.btLine_gain[0] >= 3) ||
+                            (EncDec_Data.btLine_gain[1] >= 3) ||
                             (EncDec_Data.btSDI_av_out[0] >= 4) ||
                             (EncDec_Data.btSDI_av_out[1] >= 4) ||
                             (EncDec_Data.btOver_scan[0] >= 3) ||

@@ -111,6 +111,48 @@ namespace ZenneRo
 						{ CMB_EDID_GetTime.Items.Remove("No Data"); }
 						EncDec_Data.btEDID_GetTime = (Byte)(CMB_EDID_GetTime.SelectedIndex);
 						break;
+
+						//個別調整
+					case "CMB_Out_format_adjust":	//出力フォーマット [2:なし]
+						if(CMB_Out_format_adjust.SelectedIndex<2)
+						{ CMB_Out_format_adjust.Items.Remove("No Data"); }
+						EncDec_Data.btOut_format_adjust = (Byte)(CMB_Out_format_adjust.SelectedIndex);
+						break;
+					case "CMB_Out_size_adjust":	//出力解像度 [32:なし]
+						if(CMB_Out_size_adjust.SelectedIndex<32)
+						{ CMB_Out_size_adjust.Items.Remove("No Data"); }
+						EncDec_Data.btOut_size_adjust = (Byte)(CMB_Out_size_adjust.SelectedIndex);
+						break;
+					case "CMB_Over_scan_adjust":	//オーバースキャン [3:なし]
+						if(CMB_Over_scan_adjust.SelectedIndex<3)
+						{ CMB_Over_scan_adjust.Items.Remove("No Data"); }
+						EncDec_Data.btOver_scan_adjust = (Byte)(CMB_Over_scan_adjust.SelectedIndex);
+						break;
+					case "CMB_Scling_adjust":	//スケーラー機能 [2:なし]
+						if(CMB_Scling_adjust.SelectedIndex<2)
+						{ CMB_Scling_adjust.Items.Remove("No Data"); }
+						EncDec_Data.btScling_adjust = (Byte)(CMB_Scling_adjust.SelectedIndex);
+						break;
+					case "CMB_Scl_size_adjust":	//スケーラーサイズ [16:なし]
+						if(CMB_Scl_size_adjust.SelectedIndex<16)
+						{ CMB_Scl_size_adjust.Items.Remove("No Data"); }
+						EncDec_Data.btScl_size_adjust = (Byte)(CMB_Scl_size_adjust.SelectedIndex);
+						break;
+					case "CMB_Scl_aspct_adjust":	//スケーラーアスペクト維持 [2:なし]
+						if(CMB_Scl_aspct_adjust.SelectedIndex<2)
+						{ CMB_Scl_aspct_adjust.Items.Remove("No Data"); }
+						EncDec_Data.btScl_aspct_adjust = (Byte)(CMB_Scl_aspct_adjust.SelectedIndex);
+						break;
+					case "CMB_Auto_input_size_adjust":	//入力解像度自動追従 [2:なし]
+						if(CMB_Auto_input_size_adjust.SelectedIndex<2)
+						{ CMB_Auto_input_size_adjust.Items.Remove("No Data"); }
+						EncDec_Data.btAuto_input_size_adjust = (Byte)(CMB_Auto_input_size_adjust.SelectedIndex);
+						break;
+					case "CMB_Slt_Input_adjust":	//入力解像度 [32:なし]
+						if(CMB_Slt_Input_adjust.SelectedIndex<32)
+						{ CMB_Slt_Input_adjust.Items.Remove("No Data"); }
+						EncDec_Data.btS_NO_adjust = (Byte)(CMB_Slt_Input_adjust.SelectedIndex);
+						break;
 				}
 
 				// The screen is redrawn from EncDec_Data after every change, so dependent controls

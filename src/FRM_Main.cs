@@ -34,7 +34,7 @@ namespace ZenneRo
                         if ((btCmd[0] == 'A') && btCmd[1] == 'C' && (btCmd[2] == 'K'))
                         {
 
-                            string SetData = CreateCommand_USData();
+                            string SetData = CreateCommand_USMTData();
                             NowSendCmd = "USRSET_SEND";
                             SendCommand(CreateCommand(SetData));
                         }
@@ -934,9 +934,14 @@ namespace ZenneRo
 
                     case "?\r":
                         // The whole reply is kept as the version text. For buttons other than the
-                        // two below, nothing further is sent and the exchange stays open.
+                        // three below, nothing further is sent and the exchange stays open.
                         sVersion = System.Text.Encoding.GetEncoding("shift_jis").GetString(btCmd, 0, btCmd.Length);
-                        if (NowBtn == BTN_Usr_Rcv)
+                        if (NowBtn == BTN_Set_Rcv)
+                        {
+                            NowSendCmd = "SETRECEIVE\r";
+                            SendCommand(CreateCommand(NowSendCmd));
+                        }
+                        else if (NowBtn == BTN_Usr_Rcv)
                         {
                             NowSendCmd = "VER\r";
                             SendCommand(CreateCommand(NowSendCmd));
