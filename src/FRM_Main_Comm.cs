@@ -42,6 +42,7 @@ namespace ZenneRo
             switch (NowBtn.Name)
             {
                 case "BTN_EDID_Send":
+                    FM_EDID.PRB_EDID.Value = 0;
                     FM_EDID.Show();
                     break;
                 case "BTN_EncDec_OutKindSend":

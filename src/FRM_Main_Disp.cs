@@ -255,9 +255,10 @@ namespace ZenneRo
             if (EDID_Sending == 0 && FM_EDID.Visible) FM_EDID.Hide();
         }
 
-        // DelSet2：結果のメッセージ
+        // DelSet2：結果のメッセージ（やり取りの終わり）
         private void Disp_Message()
         {
+            if (FM_EDID.Visible) FM_EDID.Hide();
             MessageBox.Show(Smsg, "ELMEVIO-7082コミュニケーションツール", MessageBoxButtons.OK, Icon_kind);
         }
 

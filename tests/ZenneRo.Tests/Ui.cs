@@ -88,6 +88,9 @@ namespace ZenneRo.Tests
                     FileDialog d = FindDialog(f);
                     if (FilePath == null) { f.DialogResult = DialogResult.Cancel; continue; }
                     typeof(FileDialog).GetField("fileNames", Any).SetValue(d, new[] { FilePath });
+                    // Mono's dialog turns a close that did not come through its own OK button
+                    // into Cancel unless this flag is set, as that button sets it.
+                    typeof(FileDialog).GetField("disable_form_closed_event", Any)?.SetValue(d, true);
                     FilePath = null;
                     f.DialogResult = DialogResult.OK;
                 }
