@@ -45,6 +45,19 @@ namespace ZenneRo.Tests
 
             public string Text(string control) => Ui.Run(() => Ui.Get<Control>(control).Text);
 
+            // The user's choices in the eight single-item adjust lists.
+            public void ChooseAdjustValues()
+            {
+                Ui.Select("CMB_Out_format_adjust", 1);
+                Ui.Select("CMB_Out_size_adjust", 5);
+                Ui.Select("CMB_Over_scan_adjust", 2);
+                Ui.Select("CMB_Scling_adjust", 1);
+                Ui.Select("CMB_Scl_size_adjust", 7);
+                Ui.Select("CMB_Scl_aspct_adjust", 1);
+                Ui.Select("CMB_Auto_input_size_adjust", 0);
+                Ui.Select("CMB_Slt_Input_adjust", 9);
+            }
+
             public void Dispose()
             {
                 Ui.Dispose();
@@ -126,14 +139,7 @@ namespace ZenneRo.Tests
         {
             using (var b = new Bench(true))
             {
-                b.Ui.Select("CMB_Out_format_adjust", 1);
-                b.Ui.Select("CMB_Out_size_adjust", 5);
-                b.Ui.Select("CMB_Over_scan_adjust", 2);
-                b.Ui.Select("CMB_Scling_adjust", 1);
-                b.Ui.Select("CMB_Scl_size_adjust", 7);
-                b.Ui.Select("CMB_Scl_aspct_adjust", 1);
-                b.Ui.Select("CMB_Auto_input_size_adjust", 0);
-                b.Ui.Select("CMB_Slt_Input_adjust", 9);
+                b.ChooseAdjustValues();
 
                 Assert.Equal("出力フォーマットの設定送信に成功しました", b.Press("BTN_EncDec_OutKindSend"));
                 Assert.Equal("出力解像度の設定送信に成功しました", b.Press("BTN_EncDec_OutResoSend"));
@@ -251,14 +257,7 @@ namespace ZenneRo.Tests
         {
             using (var b = new Bench(true))
             {
-                b.Ui.Select("CMB_Out_format_adjust", 1);
-                b.Ui.Select("CMB_Out_size_adjust", 5);
-                b.Ui.Select("CMB_Over_scan_adjust", 2);
-                b.Ui.Select("CMB_Scling_adjust", 1);
-                b.Ui.Select("CMB_Scl_size_adjust", 7);
-                b.Ui.Select("CMB_Scl_aspct_adjust", 1);
-                b.Ui.Select("CMB_Auto_input_size_adjust", 0);
-                b.Ui.Select("CMB_Slt_Input_adjust", 9);
+                b.ChooseAdjustValues();
 
                 Assert.Equal("バージョン取得に成功しました", b.Press("BTN_EncDec_OutSend"));
                 Assert.Equal(5, b.Ui.Data<byte>("EncDec_Data", "btOut_size"));   // read back by FPGAREQ
