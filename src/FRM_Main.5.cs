@@ -284,6 +284,9 @@ namespace ZenneRo
 						Data_Send();							//ELMEVIO-7082へ送信
 						break;
 					case "BTN_EDID_File_Save":				//保存ボタン
+					case "BTN_File_Save":
+					case "BTN_Mente_File_Save":
+					case "BTN_Set_File_Save":
 						// Save checks run in a fixed order: completeness first, then the channel
 						// and mode conflicts, then VGA EDID. Only the first failing check is
 						// reported. Each limit is the count of valid choices for that item, so a

@@ -308,7 +308,7 @@ namespace ZenneRo
             this.BTN_File_Save.Name = "BTN_File_Save";
             this.BTN_File_Save.Size = new Size(90, 28);
             this.BTN_File_Save.Text = "保存";
-            this.BTN_File_Save.Click += new EventHandler(this.Page_Button_Click);
+            this.BTN_File_Save.Click += new EventHandler(this.EDID_StatusBar_Click);
             this.TAB_User.Controls.Add(this.BTN_File_Save);
             this.BTN_Usr_Default.Location = new Point(394, 10);
             this.BTN_Usr_Default.Name = "BTN_Usr_Default";
@@ -614,7 +614,7 @@ namespace ZenneRo
             this.BTN_Mente_File_Save.Name = "BTN_Mente_File_Save";
             this.BTN_Mente_File_Save.Size = new Size(90, 28);
             this.BTN_Mente_File_Save.Text = "保存";
-            this.BTN_Mente_File_Save.Click += new EventHandler(this.Page_Button_Click);
+            this.BTN_Mente_File_Save.Click += new EventHandler(this.EDID_StatusBar_Click);
             this.TAB_Mente.Controls.Add(this.BTN_Mente_File_Save);
             this.BTN_Mente_Default.Location = new Point(202, 10);
             this.BTN_Mente_Default.Name = "BTN_Mente_Default";
@@ -1561,7 +1561,7 @@ namespace ZenneRo
             this.BTN_Set_File_Save.Name = "BTN_Set_File_Save";
             this.BTN_Set_File_Save.Size = new Size(90, 28);
             this.BTN_Set_File_Save.Text = "保存";
-            this.BTN_Set_File_Save.Click += new EventHandler(this.Page_Button_Click);
+            this.BTN_Set_File_Save.Click += new EventHandler(this.EDID_StatusBar_Click);
             this.TAB_Set.Controls.Add(this.BTN_Set_File_Save);
             this.BTN_Set_Default.Location = new Point(394, 10);
             this.BTN_Set_Default.Name = "BTN_Set_Default";

@@ -306,9 +306,6 @@ namespace ZenneRo
                     case "BTN_PJ_File_Slt":
                         File_Select();
                         break;
-                    case "BTN_File_Save":
-                    case "BTN_Mente_File_Save":
-                    case "BTN_Set_File_Save":
                     case "BTN_PJ_File_Save":
                         File_Save();
                         break;

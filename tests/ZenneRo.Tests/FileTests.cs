@@ -237,6 +237,18 @@ namespace ZenneRo.Tests
             }
         }
 
+        [Fact]
+        public void Save_on_the_user_page_refuses_unset_settings()
+        {
+            using (var ui = new Ui())
+            {
+                string path = Path.Combine(Dir, "user.usr");
+                ui.FilePath = path;
+                Assert.Equal(new[] { "未設定の項目があります。\n保存するには全項目を設定してください。" }, Said(ui, "BTN_File_Save"));
+                Assert.False(File.Exists(path));
+            }
+        }
+
         // ---- .elmevio files ----
 
         [Fact]
