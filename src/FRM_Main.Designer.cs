@@ -380,9 +380,9 @@ namespace ZenneRo
             this.CMB_Off.Size = new Size(120, 24);
             this.CMB_Off.SelectionChangeCommitted += new EventHandler(this.CMB_User1_SelectionChangeCommitted);
             this.TAB_User.Controls.Add(this.CMB_Off);
-            this.BTN_Pwrcon_timing.Location = new Point(180, 106);
+            this.BTN_Pwrcon_timing.Location = new Point(196, 106);
             this.BTN_Pwrcon_timing.Name = "BTN_Pwrcon_timing";
-            this.BTN_Pwrcon_timing.Size = new Size(120, 24);
+            this.BTN_Pwrcon_timing.Size = new Size(104, 24);
             this.BTN_Pwrcon_timing.Text = "No Data";
             this.BTN_Pwrcon_timing.Click += new EventHandler(this.BTN_User1_Click);
             this.TAB_User.Controls.Add(this.BTN_Pwrcon_timing);
@@ -404,15 +404,15 @@ namespace ZenneRo
             this.BTN_Inchg_link.Text = "No Data";
             this.BTN_Inchg_link.Click += new EventHandler(this.BTN_User1_Click);
             this.TAB_User.Controls.Add(this.BTN_Inchg_link);
-            this.BTN_Option_link.Location = new Point(180, 134);
+            this.BTN_Option_link.Location = new Point(180, 132);
             this.BTN_Option_link.Name = "BTN_Option_link";
-            this.BTN_Option_link.Size = new Size(120, 26);
+            this.BTN_Option_link.Size = new Size(120, 50);
             this.BTN_Option_link.Text = "No Data";
             this.BTN_Option_link.Click += new EventHandler(this.BTN_User1_Click);
             this.TAB_User.Controls.Add(this.BTN_Option_link);
-            this.BTN_Option_link2.Location = new Point(480, 134);
+            this.BTN_Option_link2.Location = new Point(480, 132);
             this.BTN_Option_link2.Name = "BTN_Option_link2";
-            this.BTN_Option_link2.Size = new Size(120, 26);
+            this.BTN_Option_link2.Size = new Size(120, 50);
             this.BTN_Option_link2.Text = "No Data";
             this.BTN_Option_link2.Click += new EventHandler(this.BTN_User1_Click);
             this.TAB_User.Controls.Add(this.BTN_Option_link2);
@@ -428,151 +428,151 @@ namespace ZenneRo
             this.BTN_Ext_power.Text = "No Data";
             this.BTN_Ext_power.Click += new EventHandler(this.BTN_User1_Click);
             this.TAB_User.Controls.Add(this.BTN_Ext_power);
-            this.BTN_Last_mem.Location = new Point(180, 162);
+            this.BTN_Last_mem.Location = new Point(180, 184);
             this.BTN_Last_mem.Name = "BTN_Last_mem";
             this.BTN_Last_mem.Size = new Size(120, 24);
             this.BTN_Last_mem.Text = "No Data";
             this.BTN_Last_mem.Click += new EventHandler(this.BTN_User1_Click);
             this.TAB_User.Controls.Add(this.BTN_Last_mem);
-            this.label11.Location = new Point(310, 166);
+            this.label11.Location = new Point(310, 188);
             this.label11.Name = "label11";
             this.label11.Size = new Size(166, 18);
             this.label11.Text = "映像入力初期値 OUT1";
             this.TAB_User.Controls.Add(this.label11);
             this.CMB_Ini_ch.DropDownStyle = ComboBoxStyle.DropDownList;
             this.CMB_Ini_ch.Items.AddRange(new object[] { "OFF", "HDMI-1", "HDMI-2", "HDMI-3", "VGA-1", "VGA-2", "VGA-3", "SDI-1", "SDI-2", "----------", "----------", "----------" });
-            this.CMB_Ini_ch.Location = new Point(480, 162);
+            this.CMB_Ini_ch.Location = new Point(480, 184);
             this.CMB_Ini_ch.Name = "CMB_Ini_ch";
             this.CMB_Ini_ch.Size = new Size(120, 24);
             this.CMB_Ini_ch.SelectionChangeCommitted += new EventHandler(this.CMB_User1_SelectionChangeCommitted);
             this.TAB_User.Controls.Add(this.CMB_Ini_ch);
-            this.BTN_Last_mem2.Location = new Point(780, 162);
+            this.BTN_Last_mem2.Location = new Point(780, 184);
             this.BTN_Last_mem2.Name = "BTN_Last_mem2";
             this.BTN_Last_mem2.Size = new Size(120, 24);
             this.BTN_Last_mem2.Text = "No Data";
             this.BTN_Last_mem2.Click += new EventHandler(this.BTN_User1_Click);
             this.TAB_User.Controls.Add(this.BTN_Last_mem2);
-            this.label11_2.Location = new Point(910, 166);
+            this.label11_2.Location = new Point(910, 188);
             this.label11_2.Name = "label11_2";
             this.label11_2.Size = new Size(166, 18);
             this.label11_2.Text = "映像入力初期値 OUT2";
             this.TAB_User.Controls.Add(this.label11_2);
             this.CMB_Ini_ch2.DropDownStyle = ComboBoxStyle.DropDownList;
             this.CMB_Ini_ch2.Items.AddRange(new object[] { "OFF", "HDMI-1", "HDMI-2", "HDMI-3", "VGA-1", "VGA-2", "VGA-3", "SDI-1", "SDI-2", "----------", "----------", "----------" });
-            this.CMB_Ini_ch2.Location = new Point(1080, 162);
+            this.CMB_Ini_ch2.Location = new Point(1080, 184);
             this.CMB_Ini_ch2.Name = "CMB_Ini_ch2";
             this.CMB_Ini_ch2.Size = new Size(120, 24);
             this.CMB_Ini_ch2.SelectionChangeCommitted += new EventHandler(this.CMB_User1_SelectionChangeCommitted);
             this.TAB_User.Controls.Add(this.CMB_Ini_ch2);
-            this.BTN_Standby_led.Location = new Point(180, 190);
+            this.BTN_Standby_led.Location = new Point(180, 212);
             this.BTN_Standby_led.Name = "BTN_Standby_led";
             this.BTN_Standby_led.Size = new Size(120, 24);
             this.BTN_Standby_led.Text = "No Data";
             this.BTN_Standby_led.Click += new EventHandler(this.BTN_User1_Click);
             this.TAB_User.Controls.Add(this.BTN_Standby_led);
-            this.BTN_All_vol_ei.Location = new Point(480, 190);
+            this.BTN_All_vol_ei.Location = new Point(480, 212);
             this.BTN_All_vol_ei.Name = "BTN_All_vol_ei";
             this.BTN_All_vol_ei.Size = new Size(120, 24);
             this.BTN_All_vol_ei.Text = "No Data";
             this.BTN_All_vol_ei.Click += new EventHandler(this.BTN_User1_Click);
             this.TAB_User.Controls.Add(this.BTN_All_vol_ei);
-            this.BTN_Saisho_chg.Location = new Point(780, 190);
+            this.BTN_Saisho_chg.Location = new Point(780, 212);
             this.BTN_Saisho_chg.Name = "BTN_Saisho_chg";
             this.BTN_Saisho_chg.Size = new Size(120, 24);
             this.BTN_Saisho_chg.Text = "No Data";
             this.BTN_Saisho_chg.Click += new EventHandler(this.BTN_User1_Click);
             this.TAB_User.Controls.Add(this.BTN_Saisho_chg);
-            this.BTN_Saisho_chg2.Location = new Point(1080, 190);
+            this.BTN_Saisho_chg2.Location = new Point(1080, 212);
             this.BTN_Saisho_chg2.Name = "BTN_Saisho_chg2";
             this.BTN_Saisho_chg2.Size = new Size(120, 24);
             this.BTN_Saisho_chg2.Text = "No Data";
             this.BTN_Saisho_chg2.Click += new EventHandler(this.BTN_User1_Click);
             this.TAB_User.Controls.Add(this.BTN_Saisho_chg2);
-            this.BTN_Off_led.Location = new Point(180, 218);
+            this.BTN_Off_led.Location = new Point(180, 240);
             this.BTN_Off_led.Name = "BTN_Off_led";
             this.BTN_Off_led.Size = new Size(120, 24);
             this.BTN_Off_led.Text = "No Data";
             this.BTN_Off_led.Click += new EventHandler(this.BTN_User1_Click);
             this.TAB_User.Controls.Add(this.BTN_Off_led);
-            this.BTN_Enc_Lock.Location = new Point(480, 218);
+            this.BTN_Enc_Lock.Location = new Point(480, 240);
             this.BTN_Enc_Lock.Name = "BTN_Enc_Lock";
             this.BTN_Enc_Lock.Size = new Size(120, 24);
             this.BTN_Enc_Lock.Text = "No Data";
             this.BTN_Enc_Lock.Click += new EventHandler(this.BTN_User1_Click);
             this.TAB_User.Controls.Add(this.BTN_Enc_Lock);
-            this.BTN_Enc_Lock2.Location = new Point(780, 218);
+            this.BTN_Enc_Lock2.Location = new Point(780, 240);
             this.BTN_Enc_Lock2.Name = "BTN_Enc_Lock2";
             this.BTN_Enc_Lock2.Size = new Size(120, 24);
             this.BTN_Enc_Lock2.Text = "No Data";
             this.BTN_Enc_Lock2.Click += new EventHandler(this.BTN_User1_Click);
             this.TAB_User.Controls.Add(this.BTN_Enc_Lock2);
-            this.BTN_Power_dly.Location = new Point(1080, 218);
+            this.BTN_Power_dly.Location = new Point(1096, 240);
             this.BTN_Power_dly.Name = "BTN_Power_dly";
-            this.BTN_Power_dly.Size = new Size(120, 24);
+            this.BTN_Power_dly.Size = new Size(104, 24);
             this.BTN_Power_dly.Text = "No Data";
             this.BTN_Power_dly.Click += new EventHandler(this.BTN_User1_Click);
             this.TAB_User.Controls.Add(this.BTN_Power_dly);
-            this.BTN_Vol_ini_MAIN.Location = new Point(180, 246);
+            this.BTN_Vol_ini_MAIN.Location = new Point(180, 268);
             this.BTN_Vol_ini_MAIN.Name = "BTN_Vol_ini_MAIN";
             this.BTN_Vol_ini_MAIN.Size = new Size(120, 24);
             this.BTN_Vol_ini_MAIN.Text = "No Data";
             this.BTN_Vol_ini_MAIN.Click += new EventHandler(this.BTN_User1_Click);
             this.TAB_User.Controls.Add(this.BTN_Vol_ini_MAIN);
             this.NUD_VolumeMain.Maximum = 255;
-            this.NUD_VolumeMain.Location = new Point(480, 246);
+            this.NUD_VolumeMain.Location = new Point(480, 268);
             this.NUD_VolumeMain.Name = "NUD_VolumeMain";
             this.NUD_VolumeMain.Size = new Size(120, 24);
             this.NUD_VolumeMain.ValueChanged += new EventHandler(this.NUD_Volume_ValueChanged);
             this.TAB_User.Controls.Add(this.NUD_VolumeMain);
-            this.BTN_Vol_ini_LINE.Location = new Point(780, 246);
+            this.BTN_Vol_ini_LINE.Location = new Point(780, 268);
             this.BTN_Vol_ini_LINE.Name = "BTN_Vol_ini_LINE";
             this.BTN_Vol_ini_LINE.Size = new Size(120, 24);
             this.BTN_Vol_ini_LINE.Text = "No Data";
             this.BTN_Vol_ini_LINE.Click += new EventHandler(this.BTN_User1_Click);
             this.TAB_User.Controls.Add(this.BTN_Vol_ini_LINE);
             this.NUD_VolumeLine.Maximum = 255;
-            this.NUD_VolumeLine.Location = new Point(1080, 246);
+            this.NUD_VolumeLine.Location = new Point(1080, 268);
             this.NUD_VolumeLine.Name = "NUD_VolumeLine";
             this.NUD_VolumeLine.Size = new Size(120, 24);
             this.NUD_VolumeLine.ValueChanged += new EventHandler(this.NUD_VolumeLine_ValueChanged);
             this.TAB_User.Controls.Add(this.NUD_VolumeLine);
-            this.BTN_Vol_ini_MAIN2.Location = new Point(180, 274);
+            this.BTN_Vol_ini_MAIN2.Location = new Point(180, 296);
             this.BTN_Vol_ini_MAIN2.Name = "BTN_Vol_ini_MAIN2";
             this.BTN_Vol_ini_MAIN2.Size = new Size(120, 24);
             this.BTN_Vol_ini_MAIN2.Text = "No Data";
             this.BTN_Vol_ini_MAIN2.Click += new EventHandler(this.BTN_User1_Click);
             this.TAB_User.Controls.Add(this.BTN_Vol_ini_MAIN2);
             this.NUD_VolumeMain2.Maximum = 255;
-            this.NUD_VolumeMain2.Location = new Point(480, 274);
+            this.NUD_VolumeMain2.Location = new Point(480, 296);
             this.NUD_VolumeMain2.Name = "NUD_VolumeMain2";
             this.NUD_VolumeMain2.Size = new Size(120, 24);
             this.NUD_VolumeMain2.ValueChanged += new EventHandler(this.NUD_VolumeMain2_ValueChanged);
             this.TAB_User.Controls.Add(this.NUD_VolumeMain2);
-            this.BTN_Vol_ini_LINE2.Location = new Point(780, 274);
+            this.BTN_Vol_ini_LINE2.Location = new Point(780, 296);
             this.BTN_Vol_ini_LINE2.Name = "BTN_Vol_ini_LINE2";
             this.BTN_Vol_ini_LINE2.Size = new Size(120, 24);
             this.BTN_Vol_ini_LINE2.Text = "No Data";
             this.BTN_Vol_ini_LINE2.Click += new EventHandler(this.BTN_User1_Click);
             this.TAB_User.Controls.Add(this.BTN_Vol_ini_LINE2);
             this.NUD_VolumeLine2.Maximum = 255;
-            this.NUD_VolumeLine2.Location = new Point(1080, 274);
+            this.NUD_VolumeLine2.Location = new Point(1080, 296);
             this.NUD_VolumeLine2.Name = "NUD_VolumeLine2";
             this.NUD_VolumeLine2.Size = new Size(120, 24);
             this.NUD_VolumeLine2.ValueChanged += new EventHandler(this.NUD_VolumeLine2_ValueChanged);
             this.TAB_User.Controls.Add(this.NUD_VolumeLine2);
-            this.BTN_Ana_oto_IN4.Location = new Point(180, 302);
+            this.BTN_Ana_oto_IN4.Location = new Point(180, 324);
             this.BTN_Ana_oto_IN4.Name = "BTN_Ana_oto_IN4";
             this.BTN_Ana_oto_IN4.Size = new Size(120, 24);
             this.BTN_Ana_oto_IN4.Text = "No Data";
             this.BTN_Ana_oto_IN4.Click += new EventHandler(this.BTN_User1_Click);
             this.TAB_User.Controls.Add(this.BTN_Ana_oto_IN4);
-            this.BTN_Ana_oto_IN5.Location = new Point(480, 302);
+            this.BTN_Ana_oto_IN5.Location = new Point(480, 324);
             this.BTN_Ana_oto_IN5.Name = "BTN_Ana_oto_IN5";
             this.BTN_Ana_oto_IN5.Size = new Size(120, 24);
             this.BTN_Ana_oto_IN5.Text = "No Data";
             this.BTN_Ana_oto_IN5.Click += new EventHandler(this.BTN_User1_Click);
             this.TAB_User.Controls.Add(this.BTN_Ana_oto_IN5);
-            this.BTN_Ana_oto_IN6.Location = new Point(780, 302);
+            this.BTN_Ana_oto_IN6.Location = new Point(780, 324);
             this.BTN_Ana_oto_IN6.Name = "BTN_Ana_oto_IN6";
             this.BTN_Ana_oto_IN6.Size = new Size(120, 24);
             this.BTN_Ana_oto_IN6.Text = "No Data";
@@ -580,21 +580,21 @@ namespace ZenneRo
             this.TAB_User.Controls.Add(this.BTN_Ana_oto_IN6);
             this.CMB_Vol_Sel_1.DropDownStyle = ComboBoxStyle.DropDownList;
             this.CMB_Vol_Sel_1.Items.AddRange(new object[] { "CH1", "CH2", "CH3", "CH4", "CH5", "CH6", "CH7", "CH8", "CH9", "CH10", "CH11", "CH12", "No Data" });
-            this.CMB_Vol_Sel_1.Location = new Point(1080, 302);
+            this.CMB_Vol_Sel_1.Location = new Point(1080, 324);
             this.CMB_Vol_Sel_1.Name = "CMB_Vol_Sel_1";
             this.CMB_Vol_Sel_1.Size = new Size(120, 24);
             this.CMB_Vol_Sel_1.SelectionChangeCommitted += new EventHandler(this.CMB_User1_SelectionChangeCommitted);
             this.TAB_User.Controls.Add(this.CMB_Vol_Sel_1);
             this.CMB_Vol_Sel_2.DropDownStyle = ComboBoxStyle.DropDownList;
             this.CMB_Vol_Sel_2.Items.AddRange(new object[] { "CH1", "CH2", "CH3", "CH4", "CH5", "CH6", "CH7", "CH8", "CH9", "CH10", "CH11", "CH12", "No Data" });
-            this.CMB_Vol_Sel_2.Location = new Point(180, 330);
+            this.CMB_Vol_Sel_2.Location = new Point(180, 352);
             this.CMB_Vol_Sel_2.Name = "CMB_Vol_Sel_2";
             this.CMB_Vol_Sel_2.Size = new Size(120, 24);
             this.CMB_Vol_Sel_2.SelectionChangeCommitted += new EventHandler(this.CMB_User1_SelectionChangeCommitted);
             this.TAB_User.Controls.Add(this.CMB_Vol_Sel_2);
             this.CMB_Vol_Sel_3.DropDownStyle = ComboBoxStyle.DropDownList;
             this.CMB_Vol_Sel_3.Items.AddRange(new object[] { "CH1", "CH2", "CH3", "CH4", "CH5", "CH6", "CH7", "CH8", "CH9", "CH10", "CH11", "CH12", "No Data" });
-            this.CMB_Vol_Sel_3.Location = new Point(480, 330);
+            this.CMB_Vol_Sel_3.Location = new Point(480, 352);
             this.CMB_Vol_Sel_3.Name = "CMB_Vol_Sel_3";
             this.CMB_Vol_Sel_3.Size = new Size(120, 24);
             this.CMB_Vol_Sel_3.SelectionChangeCommitted += new EventHandler(this.CMB_User1_SelectionChangeCommitted);
@@ -644,9 +644,9 @@ namespace ZenneRo
             this.BTN_Pj_on_mode.Text = "No Data";
             this.BTN_Pj_on_mode.Click += new EventHandler(this.BTN_User1_Click);
             this.TAB_Mente.Controls.Add(this.BTN_Pj_on_mode);
-            this.BTN_Vol_mode.Location = new Point(1080, 50);
+            this.BTN_Vol_mode.Location = new Point(1080, 40);
             this.BTN_Vol_mode.Name = "BTN_Vol_mode";
-            this.BTN_Vol_mode.Size = new Size(120, 30);
+            this.BTN_Vol_mode.Size = new Size(120, 36);
             this.BTN_Vol_mode.Text = "No Data";
             this.BTN_Vol_mode.Click += new EventHandler(this.BTN_User1_Click);
             this.TAB_Mente.Controls.Add(this.BTN_Vol_mode);
@@ -1090,9 +1090,9 @@ namespace ZenneRo
             this.TAB_EncDec.Controls.Add(this.CMB_Scl_size_VGA2_Sdi);
             this.CMB_Scl_size_VIDEO1_Digtal.DropDownStyle = ComboBoxStyle.DropDownList;
             this.CMB_Scl_size_VIDEO1_Digtal.Items.AddRange(new object[] { "0", "1", "2", "3", "4", "5", "6", "7", "8", "9", "10", "11", "12", "13", "14", "15", "No Data" });
-            this.CMB_Scl_size_VIDEO1_Digtal.Location = new Point(180, 266);
+            this.CMB_Scl_size_VIDEO1_Digtal.Location = new Point(192, 266);
             this.CMB_Scl_size_VIDEO1_Digtal.Name = "CMB_Scl_size_VIDEO1_Digtal";
-            this.CMB_Scl_size_VIDEO1_Digtal.Size = new Size(120, 24);
+            this.CMB_Scl_size_VIDEO1_Digtal.Size = new Size(108, 24);
             this.TAB_EncDec.Controls.Add(this.CMB_Scl_size_VIDEO1_Digtal);
             this.CMB_Scl_size_VIDEO1_Sdi.DropDownStyle = ComboBoxStyle.DropDownList;
             this.CMB_Scl_size_VIDEO1_Sdi.Items.AddRange(new object[] { "0", "1", "2", "3", "4", "5", "6", "7", "8", "9", "10", "11", "12", "13", "14", "15", "No Data" });
@@ -1102,9 +1102,9 @@ namespace ZenneRo
             this.TAB_EncDec.Controls.Add(this.CMB_Scl_size_VIDEO1_Sdi);
             this.CMB_Scl_size_VIDEO2_Digtal.DropDownStyle = ComboBoxStyle.DropDownList;
             this.CMB_Scl_size_VIDEO2_Digtal.Items.AddRange(new object[] { "0", "1", "2", "3", "4", "5", "6", "7", "8", "9", "10", "11", "12", "13", "14", "15", "No Data" });
-            this.CMB_Scl_size_VIDEO2_Digtal.Location = new Point(780, 266);
+            this.CMB_Scl_size_VIDEO2_Digtal.Location = new Point(792, 266);
             this.CMB_Scl_size_VIDEO2_Digtal.Name = "CMB_Scl_size_VIDEO2_Digtal";
-            this.CMB_Scl_size_VIDEO2_Digtal.Size = new Size(120, 24);
+            this.CMB_Scl_size_VIDEO2_Digtal.Size = new Size(108, 24);
             this.TAB_EncDec.Controls.Add(this.CMB_Scl_size_VIDEO2_Digtal);
             this.CMB_Scl_size_VIDEO2_Sdi.DropDownStyle = ComboBoxStyle.DropDownList;
             this.CMB_Scl_size_VIDEO2_Sdi.Items.AddRange(new object[] { "0", "1", "2", "3", "4", "5", "6", "7", "8", "9", "10", "11", "12", "13", "14", "15", "No Data" });
@@ -1761,30 +1761,30 @@ namespace ZenneRo
                 TAB_User, 310, 138, "オプション連動 2",
                 TAB_User, 610, 138, "キーロック機能",
                 TAB_User, 910, 138, "外部電源ユニット制御方式",
-                TAB_User, 10, 166, "映像入力メモリ OUT1",
-                TAB_User, 610, 166, "映像入力メモリ OUT2",
-                TAB_User, 10, 194, "待ち時動作Power on LED",
-                TAB_User, 310, 194, "音量/イコライザ一括セット",
-                TAB_User, 610, 194, "起動後初回信号チェック 1",
-                TAB_User, 910, 194, "起動後初回信号チェック 2",
-                TAB_User, 10, 222, "シャットオフ警告ＬＥＤ点滅",
-                TAB_User, 310, 222, "エンコーダロック 1",
-                TAB_User, 610, 222, "エンコーダロック 2",
-                TAB_User, 910, 222, "外部電源ユニット接続時の処理遅延",
-                TAB_User, 10, 250, "マルチモニタ音量 MAIN1",
-                TAB_User, 310, 250, "音量 MAIN1",
-                TAB_User, 610, 250, "マルチモニタ音量 LINE1",
-                TAB_User, 910, 250, "音量 LINE1",
-                TAB_User, 10, 278, "マルチモニタ音量 MAIN2",
-                TAB_User, 310, 278, "音量 MAIN2",
-                TAB_User, 610, 278, "マルチモニタ音量 LINE2",
-                TAB_User, 910, 278, "音量 LINE2",
-                TAB_User, 10, 306, "自動立ち上がりモード IN4",
-                TAB_User, 310, 306, "自動立ち上がりモード IN5",
-                TAB_User, 610, 306, "自動立ち上がりモード IN6",
-                TAB_User, 910, 306, "ｱﾅﾛｸﾞ音声入力CH指定 1",
-                TAB_User, 10, 334, "ｱﾅﾛｸﾞ音声入力CH指定 2",
-                TAB_User, 310, 334, "ｱﾅﾛｸﾞ音声入力CH指定 3",
+                TAB_User, 10, 188, "映像入力メモリ OUT1",
+                TAB_User, 610, 188, "映像入力メモリ OUT2",
+                TAB_User, 10, 216, "待ち時動作Power on LED",
+                TAB_User, 310, 216, "音量/イコライザ一括セット",
+                TAB_User, 610, 216, "起動後初回信号チェック 1",
+                TAB_User, 910, 216, "起動後初回信号チェック 2",
+                TAB_User, 10, 244, "シャットオフ警告ＬＥＤ点滅",
+                TAB_User, 310, 244, "エンコーダロック 1",
+                TAB_User, 610, 244, "エンコーダロック 2",
+                TAB_User, 910, 244, "外部電源ユニット接続時の処理遅延",
+                TAB_User, 10, 272, "マルチモニタ音量 MAIN1",
+                TAB_User, 310, 272, "音量 MAIN1",
+                TAB_User, 610, 272, "マルチモニタ音量 LINE1",
+                TAB_User, 910, 272, "音量 LINE1",
+                TAB_User, 10, 300, "マルチモニタ音量 MAIN2",
+                TAB_User, 310, 300, "音量 MAIN2",
+                TAB_User, 610, 300, "マルチモニタ音量 LINE2",
+                TAB_User, 910, 300, "音量 LINE2",
+                TAB_User, 10, 328, "自動立ち上がりモード IN4",
+                TAB_User, 310, 328, "自動立ち上がりモード IN5",
+                TAB_User, 610, 328, "自動立ち上がりモード IN6",
+                TAB_User, 910, 328, "ｱﾅﾛｸﾞ音声入力CH指定 1",
+                TAB_User, 10, 356, "ｱﾅﾛｸﾞ音声入力CH指定 2",
+                TAB_User, 310, 356, "ｱﾅﾛｸﾞ音声入力CH指定 3",
                 TAB_Mente, 10, 54, "操作モード",
                 TAB_Mente, 310, 54, "ＣＨ－ＳＥＬ連動",
                 TAB_Mente, 610, 54, "プロジェクタ再起動制御",
