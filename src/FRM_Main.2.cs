@@ -14,9 +14,9 @@ namespace ZenneRo
         /// </summary>
         private void UserDataSet()
         {
-            // Any exception in this block, such as a stored value outside a combo box's item range
-            // or a NumericUpDown's Minimum/Maximum, is swallowed by the empty catch. Every control
-            // after the failing line keeps its old state, and MenteDataSet is skipped.
+            // A stored value outside a combo box's item range selects nothing and is shown yellow.
+            // Any exception in this block is swallowed by the empty catch, and every control after
+            // the failing line keeps its old state.
             try
             {
                 if (US_Data.btPj_use == 0)
@@ -37,9 +37,9 @@ namespace ZenneRo
                     BTN_Pj_use.Text = "No Data";
                 }
 
-                // SelectedIndex is set before the range check. A value of 8 or more throws unless
-                // the combo has that many items, and the yellow branch is then never reached.
-                CMB_Out1.SelectedIndex = US_Data.btPj_ctl_mode[0];
+                // SelectedIndex is set before the range check. A value past the item count selects
+                // nothing, and the yellow branch shows it.
+                CMB_Out1.SelectedIndex = (US_Data.btPj_ctl_mode[0] < CMB_Out1.Items.Count) ? US_Data.btPj_ctl_mode[0] : -1;
                 if (US_Data.btPj_ctl_mode[0] == 0)
                 {
                     CMB_Out1.BackColor = System.Drawing.Color.FromArgb(0xc0, 0xff, 0xc0);
@@ -54,8 +54,8 @@ namespace ZenneRo
                 }
 
                 // Same rule as OUT1: valid values are 0 to 7, 0 is the default, and anything past
-                // the item count throws before the colour is set.
-                CMB_Out2.SelectedIndex = US_Data.btPj_ctl_mode[1];
+                // the item count selects nothing.
+                CMB_Out2.SelectedIndex = (US_Data.btPj_ctl_mode[1] < CMB_Out2.Items.Count) ? US_Data.btPj_ctl_mode[1] : -1;
                 if (US_Data.btPj_ctl_mode[1] == 0)
                 {
                     CMB_Out2.BackColor = System.Drawing.Color.FromArgb(0xc0, 0xff, 0xc0);
@@ -69,9 +69,8 @@ namespace ZenneRo
                     CMB_Out2.BackColor = System.Drawing.Color.Yellow;
                 }
 
-                // Valid values are 0 to 3. The index must exist in CMB_Lansu or the rest of the
-                // fill stops.
-                CMB_Lansu.SelectedIndex = US_Data.btLansu;
+                // Valid values are 0 to 3. An index missing from CMB_Lansu selects nothing.
+                CMB_Lansu.SelectedIndex = (US_Data.btLansu < CMB_Lansu.Items.Count) ? US_Data.btLansu : -1;
                 if (US_Data.btLansu == 0)
                 {
                     CMB_Lansu.BackColor = System.Drawing.Color.FromArgb(0xc0, 0xff, 0xc0);
@@ -320,9 +319,8 @@ namespace ZenneRo
                     BTN_Power_link.Text = "No Data";
                 }
 
-                // Valid values are 0 and 1. Index 2 or more must exist as an item for the yellow
-                // branch to show.
-                CMB_Off.SelectedIndex = US_Data.btOff;
+                // Valid values are 0 and 1. Index 2 or more is shown yellow.
+                CMB_Off.SelectedIndex = (US_Data.btOff < CMB_Off.Items.Count) ? US_Data.btOff : -1;
                 if (US_Data.btOff == 0)
                 {
                     CMB_Off.BackColor = System.Drawing.Color.FromArgb(0xc0, 0xff, 0xc0);
@@ -522,9 +520,9 @@ namespace ZenneRo
                     label11_2.Visible = false;
                 }
 
-                // This must follow the list rebuild above. The index must be below the 12 items or
-                // the fill stops here.
-                CMB_Ini_ch.SelectedIndex = US_Data.btIni_ch[0];
+                // This must follow the list rebuild above. An index past the 12 items selects
+                // nothing.
+                CMB_Ini_ch.SelectedIndex = (US_Data.btIni_ch[0] < CMB_Ini_ch.Items.Count) ? US_Data.btIni_ch[0] : -1;
                 // This combo has no yellow state. Any nonzero value is shown as changed.
                 if (US_Data.btIni_ch[0] == 0)
                 {
@@ -535,7 +533,7 @@ namespace ZenneRo
                     CMB_Ini_ch.BackColor = System.Drawing.Color.FromArgb(0xff, 0xc0, 0xc0);
                 }
                 // In mode 1 btIni_ch[1] was reset to 0 above, so this selects "OFF".
-                CMB_Ini_ch2.SelectedIndex = US_Data.btIni_ch[1];
+                CMB_Ini_ch2.SelectedIndex = (US_Data.btIni_ch[1] < CMB_Ini_ch2.Items.Count) ? US_Data.btIni_ch[1] : -1;
                 if (US_Data.btIni_ch[1] == 0)
                 {
                     CMB_Ini_ch2.BackColor = System.Drawing.Color.FromArgb(0xc0, 0xff, 0xc0);
@@ -875,8 +873,8 @@ namespace ZenneRo
 
                 // Each volume-select combo has its own default: 9 for the first, 10 for the
                 // second, 11 for the third. Valid values are 0 to 11, and 12 or more is shown
-                // yellow only if that item exists.
-                CMB_Vol_Sel_1.SelectedIndex = US_Data.btVol_sel[0];
+                // yellow.
+                CMB_Vol_Sel_1.SelectedIndex = (US_Data.btVol_sel[0] < CMB_Vol_Sel_1.Items.Count) ? US_Data.btVol_sel[0] : -1;
                 if (US_Data.btVol_sel[0] == 9)
                 {
                     CMB_Vol_Sel_1.BackColor = System.Drawing.Color.FromArgb(0xc0, 0xff, 0xc0);
@@ -891,7 +889,7 @@ namespace ZenneRo
                 }
 
                 // The default for this combo is 10, not 0.
-                CMB_Vol_Sel_2.SelectedIndex = US_Data.btVol_sel[1];
+                CMB_Vol_Sel_2.SelectedIndex = (US_Data.btVol_sel[1] < CMB_Vol_Sel_2.Items.Count) ? US_Data.btVol_sel[1] : -1;
                 if (US_Data.btVol_sel[1] == 10)
                 {
                     CMB_Vol_Sel_2.BackColor = System.Drawing.Color.FromArgb(0xc0, 0xff, 0xc0);
@@ -906,7 +904,7 @@ namespace ZenneRo
                 }
 
                 // The default for this combo is 11, not 0.
-                CMB_Vol_Sel_3.SelectedIndex = US_Data.btVol_sel[2];
+                CMB_Vol_Sel_3.SelectedIndex = (US_Data.btVol_sel[2] < CMB_Vol_Sel_3.Items.Count) ? US_Data.btVol_sel[2] : -1;
                 if (US_Data.btVol_sel[2] == 11)
                 {
                     CMB_Vol_Sel_3.BackColor = System.Drawing.Color.FromArgb(0xc0, 0xff, 0xc0);
@@ -940,9 +938,8 @@ namespace ZenneRo
                             CMB_PjCmd_Ary_Out[i, j].BackColor = System.Drawing.Color.Yellow;
                         }
                         // Unlike the combos above, the colour is set before SelectedIndex here. An
-                        // out-of-range value keeps its yellow colour before the throw stops the
-                        // fill.
-                        CMB_PjCmd_Ary_Out[i, j].SelectedIndex = US_Data.btPj_cmd[i, j];
+                        // out-of-range value keeps its yellow colour and selects nothing.
+                        CMB_PjCmd_Ary_Out[i, j].SelectedIndex = (US_Data.btPj_cmd[i, j] < CMB_PjCmd_Ary_Out[i, j].Items.Count) ? US_Data.btPj_cmd[i, j] : -1;
                     }
                 }
                 // In mode 1 btCh_link was reset to 0 above, so this always shows "not linked"
@@ -1017,6 +1014,7 @@ namespace ZenneRo
                     // changed to match.
                     US_Data.btVol_sel[0] = 9;
                     CMB_Vol_Sel_1.SelectedIndex = 9;
+                    CMB_Vol_Sel_1.BackColor = System.Drawing.Color.FromArgb(0xc0, 0xff, 0xc0);
                     // The "No Data" entry is removed only in this branch. Removing a string that
                     // is not in the list leaves it unchanged, so repeated calls are harmless.
                     CMB_Vol_Sel_1.Items.Remove("No Data");
@@ -1042,6 +1040,7 @@ namespace ZenneRo
                     // The second selector is locked to its default, 10.
                     US_Data.btVol_sel[1] = 10;
                     CMB_Vol_Sel_2.SelectedIndex = 10;
+                    CMB_Vol_Sel_2.BackColor = System.Drawing.Color.FromArgb(0xc0, 0xff, 0xc0);
                     CMB_Vol_Sel_2.Items.Remove("No Data");
                 }
                 else
@@ -1065,6 +1064,7 @@ namespace ZenneRo
                     // The third selector is locked to its default, 11.
                     US_Data.btVol_sel[2] = 11;
                     CMB_Vol_Sel_3.SelectedIndex = 11;
+                    CMB_Vol_Sel_3.BackColor = System.Drawing.Color.FromArgb(0xc0, 0xff, 0xc0);
                     CMB_Vol_Sel_3.Items.Remove("No Data");
                 }
                 else
@@ -1324,7 +1324,7 @@ namespace ZenneRo
 
                 // Valid values are 0 to 4, with 0 as the default. The same applies to the analog
                 // and SDI wait combos below.
-                CMB_Off_Djgital.SelectedIndex = US_Data.btOff_wait[0];
+                CMB_Off_Djgital.SelectedIndex = (US_Data.btOff_wait[0] < CMB_Off_Djgital.Items.Count) ? US_Data.btOff_wait[0] : -1;
                 if (US_Data.btOff_wait[0] == 0)
                 {
                     CMB_Off_Djgital.BackColor = System.Drawing.Color.FromArgb(0xc0, 0xff, 0xc0);
@@ -1338,7 +1338,7 @@ namespace ZenneRo
                     CMB_Off_Djgital.BackColor = System.Drawing.Color.Yellow;
                 }
 
-                CMB_Off_Analog.SelectedIndex = US_Data.btOff_wait[1];
+                CMB_Off_Analog.SelectedIndex = (US_Data.btOff_wait[1] < CMB_Off_Analog.Items.Count) ? US_Data.btOff_wait[1] : -1;
                 if (US_Data.btOff_wait[1] == 0)
                 {
                     CMB_Off_Analog.BackColor = System.Drawing.Color.FromArgb(0xc0, 0xff, 0xc0);
@@ -1352,7 +1352,7 @@ namespace ZenneRo
                     CMB_Off_Analog.BackColor = System.Drawing.Color.Yellow;
                 }
 
-                CMB_Off_SDI.SelectedIndex = US_Data.btOff_wait[2];
+                CMB_Off_SDI.SelectedIndex = (US_Data.btOff_wait[2] < CMB_Off_SDI.Items.Count) ? US_Data.btOff_wait[2] : -1;
                 if (US_Data.btOff_wait[2] == 0)
                 {
                     CMB_Off_SDI.BackColor = System.Drawing.Color.FromArgb(0xc0, 0xff, 0xc0);

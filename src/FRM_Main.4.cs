@@ -201,11 +201,11 @@ namespace ZenneRo
 
                     case "BTN_EncDec_AllSend":
                         // Send-all is blocked if any encoder/decoder item is unset. The resolution
-                        // rule matches the single-item check, except that here every code of 28
-                        // and above is rejected.
+                        // rule matches the single-item check, except that here code 32 (自動) is
+                        // accepted.
                         if ((EncDec_Data.btOut_size >= 18 && EncDec_Data.btOut_size <= 24) ||
                              (EncDec_Data.btOut_size == 26) ||
-                            (EncDec_Data.btOut_size >= 28) ||
+                            (EncDec_Data.btOut_size >= 28 && EncDec_Data.btOut_size != 32) ||
                             (EncDec_Data.btOut_format >= 2) ||
                             (EncDec_Data.btScl_aspct >= 2) ||
                             (EncDec_Data.btHDCP_kind >= 2) ||
@@ -350,7 +350,7 @@ namespace ZenneRo
 
                             (EncDec_Data.btOut_size >= 18 && EncDec_Data.btOut_size <= 24) ||
                              (EncDec_Data.btOut_size == 26) ||
-                            (EncDec_Data.btOut_size >= 28) ||
+                            (EncDec_Data.btOut_size >= 28 && EncDec_Data.btOut_size != 32) ||
                             (EncDec_Data.btOut_format >= 2) ||
                             (EncDec_Data.btScl_aspct >= 2) ||
                             (EncDec_Data.btHDCP_kind >= 2) ||
@@ -421,12 +421,13 @@ namespace ZenneRo
                         //EDID設定
                         if (EDID_Data.btEDID_sel[6] == 2 || EDID_Data.btEDID_sel[7] == 2 || EDID_Data.btEDID_sel[8] == 2)
                         {
-                            if (MessageBox.Show("EDID設定の02. VGA EDID書込みモードが未設定です。\n保存後、送信を行ってください。", "No Data", MessageBoxButtons.OK, MessageBoxIcon.Error) == DialogResult.OK) break;
+                            MessageBox.Show("EDID設定の02. VGA EDID書込みモードが未設定です。\n保存後、送信を行ってください。", "No Data", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
 
 
 
-                        // File_Save is reached only after every check above has passed.
+                        // File_Save is reached only after every check above has passed. The VGA EDID
+                        // message above does not stop it: it tells the user to send after saving.
                         File_Save();
                         break;
 

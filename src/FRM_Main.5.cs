@@ -302,7 +302,7 @@ namespace ZenneRo
 								(US_Data.btPj_cmd[3,0]>=7) || (US_Data.btPj_cmd[3,1]>=7) || (US_Data.btPj_cmd[3,2]>=7) || (US_Data.btPj_cmd[3,3]>=7) || (US_Data.btPj_cmd[3,4]>=7) || (US_Data.btPj_cmd[3,5]>=7) || (US_Data.btPj_cmd[3,6]>=7) || (US_Data.btPj_cmd[3,7]>=7) || (US_Data.btPj_cmd[3,8]>=7) || (US_Data.btPj_cmd[3,9]>=7) || (US_Data.btPj_cmd[3,10]>=7) || 
 								(US_Data.btPower_dly>=2) || (US_Data.btPj_on_mode>=2) || (US_Data.btAna_oto_mode[0]>=2) || (US_Data.btAna_oto_mode[1]>=2) || (US_Data.btAna_oto_mode[2]>=2) || (US_Data.btVol_mode>=2) || (US_Data.btAudio_out_sel>=2) || (US_Data.btEnc_sel_ini[0]>=2) || (US_Data.btEnc_sel_ini[1]>=2) || (US_Data.btIn_chg_auto[0]>=2) || (US_Data.btIn_chg_auto[1]>=2) || (US_Data.btAuto_ch[0]>=2) || (US_Data.btAuto_ch[1]>=2) || 
 								(US_Data.btAuto_ch[2]>=2) || (US_Data.btAuto_ch[3]>=2) || (US_Data.btAuto_ch[4]>=2) || (US_Data.btAuto_ch[5]>=2) || (US_Data.btAuto_ch[6]>=2) || (US_Data.btAuto_ch[7]>=2) || (US_Data.bLog>=3) || (US_Data.btOff_wait[0]>=5) || (US_Data.btOff_wait[1]>=5) || (US_Data.btOff_wait[2]>=5) || (US_Data.bOff_set>=2) ||
-								((EncDec_Data.btOut_size>=0x12)&&(EncDec_Data.btOut_size<=0x18)) || (EncDec_Data.btOut_size==0x1A) || (EncDec_Data.btOut_size>=0x1C) || (EncDec_Data.btOut_format>=2) || (EncDec_Data.btScl_aspct>=2) || (EncDec_Data.btHDCP_kind>=2) || 
+								((EncDec_Data.btOut_size>=0x12)&&(EncDec_Data.btOut_size<=0x18)) || (EncDec_Data.btOut_size==0x1A) || (EncDec_Data.btOut_size>=0x1C && EncDec_Data.btOut_size!=0x20) || (EncDec_Data.btOut_format>=2) || (EncDec_Data.btScl_aspct>=2) || (EncDec_Data.btHDCP_kind>=2) || 
 								(EncDec_Data.btHDCP_mask>=2) || (EncDec_Data.btHDCP_retry>=2) || (EncDec_Data.btHDMI_av_out>=4) || (EncDec_Data.btSDI_out[0,0]>=2) || (EncDec_Data.btSDI_out[0,1]>=2) || (EncDec_Data.btSDI_out[1,0]>=2) || (EncDec_Data.btSDI_out[1,1]>=2) || 
 								(EncDec_Data.btLine_gain[0]>=3) || (EncDec_Data.btLine_gain[1]>=3) || (EncDec_Data.btSDI_av_out[0]>=4) || (EncDec_Data.btSDI_av_out[1]>=4) || (EncDec_Data.btOver_scan[0]>=3) || (EncDec_Data.btOver_scan[1]>=3) || (EncDec_Data.btOver_scan[2]>=3) || (EncDec_Data.btOff_color>=4) || (EncDec_Data.btEDID_GetTime>=6) || 
 								(EncDec_Data.btHDMIOUT_SELECT>=2) || (EncDec_Data.btHDCP_OnOff_1>=2) || (EncDec_Data.btHDCP_OnOff_2>=2) || (EncDec_Data.btHDCP_OnOff_3>=2) || (EDID_Data.btEDID_sel[0]>=0x11) || (EDID_Data.btEDID_sel[1]>=0x11) || (EDID_Data.btEDID_sel[2]>=0x11) || (EDID_Data.btEDID_sel[3]>=0x11) || (EDID_Data.btEDID_sel[4]>=0x11) || (EDID_Data.btEDID_sel[5]>=0x11) || (EDID_Data.btEDID_sel[6]>=0x11) || (EDID_Data.btEDID_sel[7]>=0x11) || (EDID_Data.btEDID_sel[8]>=0x11) 
@@ -344,11 +344,8 @@ namespace ZenneRo
 							}
                             else if (EDID_Data.btEDID_sel[6]==2 || EDID_Data.btEDID_sel[7]==2 || EDID_Data.btEDID_sel[8]==2)
                             {
-                                // A VGA slot at 2 blocks File_Save as well, not only sending.
-                                if(MessageBox.Show("EDID設定の02. VGA EDID書込みモードが未設定です。\n保存後、送信を行ってください。", "No Data", MessageBoxButtons.OK, MessageBoxIcon.Error)==DialogResult.OK)
-                                {//「OK」のとき
-                                    break;
-                                }
+                                // A VGA slot at 2 does not block File_Save: the message tells the user to send after saving.
+                                MessageBox.Show("EDID設定の02. VGA EDID書込みモードが未設定です。\n保存後、送信を行ってください。", "No Data", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             }
 
 							File_Save();							//保存

@@ -1065,7 +1065,7 @@ namespace ZenneRo
                     case "TRASEND2\r":
                         // Entered only when the reply does not start with the command echo. Any
                         // reply other than NAK is parsed as tracking data.
-                        if ((btCmd[0] != 'T') && btCmd[1] != 'R' && (btCmd[2] != 'A'))
+                        if ((btCmd[0] != 'T') || btCmd[1] != 'R' || (btCmd[2] != 'A'))
                         {
 
                             if ((btCmd[0] == 'N') && (btCmd[1] == 'A') && (btCmd[2] == 'K'))
@@ -1119,7 +1119,7 @@ namespace ZenneRo
                         break;
 
                     case "SETRECEIVE\r":
-                        if ((btCmd[0] != 'S') && (btCmd[1] != 'E') && (btCmd[2] != 'T'))
+                        if ((btCmd[0] != 'S') || (btCmd[1] != 'E') || (btCmd[2] != 'T'))
                         {
                             if ((btCmd[0] == 'N') && (btCmd[1] == 'A') && (btCmd[2] == 'K'))
                             {

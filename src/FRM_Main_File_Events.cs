@@ -74,8 +74,8 @@ namespace ZenneRo
                     if ((NowBtn == BTN_File_Slt) || (NowBtn == BTN_Mente_File_Slt) || (NowBtn == BTN_EncDec_File_Slt) || (NowBtn == BTN_Set_File_Slt) || (NowBtn == BTN_EDID_File_Slt))
                     {
                         // FileDataSet reads the lines by position. A short file, a non-numeric
-                        // line or a value above 255 throws, and the catch below shows the failure
-                        // message. Fields assigned before the bad line keep their new values.
+                        // line or a value above 255 throws before any field changes, and the catch
+                        // below shows the failure message.
                         FileDataSet(FileDataAry);
                         // The file name labels change only after parsing succeeded. The same name
                         // is shown on every tab because one file holds the user, EncDec and EDID
@@ -313,6 +313,10 @@ namespace ZenneRo
 
             try
             {
+                // All 169 values (128 user, 32 EncDec, 9 EDID) are checked before any field is
+                // set, so a short or bad file changes nothing.
+                for (int n = 0; n < 169; n++) byte.Parse((String)FileList[n]);
+
                 // A line such as "3" parses to 3. "256", "-1", an empty line or text throws.
                 US_Data.btPj_use = byte.Parse((String)FileList[i++]);
 

@@ -299,6 +299,10 @@ namespace ZenneRo
             // index k starts at character 2k.
             int wp = 0;
 
+            // A reply too short or not hex throws here, before any field changes, and the
+            // caller's catch reports the failure.
+            if (!System.Text.RegularExpressions.Regex.IsMatch(RcvCmd, "^[0-9A-Fa-f]{256}")) throw new FormatException();
+
             try
             {
                 int iLen = RcvCmd.Length;
@@ -484,9 +488,7 @@ namespace ZenneRo
                 wp += 2;
 
                 // The received string may be longer than the fields read here. Characters past the
-                // last btDummy element are ignored. If the string is short, Substring throws, the
-                // catch swallows it, and the fields already read keep their new values while the
-                // rest keep their old ones.
+                // last btDummy element are ignored.
                 for (int i = 0; i < US_Data.btDummy.Length; i++)
                 {
                     US_Data.btDummy[i] = Convert.ToByte(RcvCmd.Substring(wp, 2), 16);
@@ -500,6 +502,8 @@ namespace ZenneRo
         private void SetRcvData_EncDec(string RcvCmd)
         {
             int wp = 0;
+
+            if (!System.Text.RegularExpressions.Regex.IsMatch(RcvCmd, "^[0-9A-Fa-f]{64}")) throw new FormatException();
 
             try
             {
@@ -577,9 +581,7 @@ namespace ZenneRo
                     wp += 2;
                 }
 
-                // The *_adjust copies are taken only after every field, including btDummy, has
-                // parsed. A short or malformed string leaves them at their previous values even
-                // when btOut_size and btOut_format were updated.
+                // The *_adjust copies are taken after every field, including btDummy, has parsed.
                 EncDec_Data.btOut_size_adjust = EncDec_Data.btOut_size;
                 EncDec_Data.btOut_format_adjust = EncDec_Data.btOut_format;
             }
@@ -591,10 +593,11 @@ namespace ZenneRo
         {
             int wp = 0;
 
+            if (!System.Text.RegularExpressions.Regex.IsMatch(RcvCmd, "^[0-9A-Fa-f]{18}")) throw new FormatException();
+
             try
             {
-                // The number of bytes read equals btEDID_sel.Length. A string shorter than 2 ×
-                // Length characters updates only the leading elements.
+                // The number of bytes read equals btEDID_sel.Length.
                 for (int i = 0; i < EDID_Data.btEDID_sel.Length; i++)
                 {
                     EDID_Data.btEDID_sel[i] = Convert.ToByte(RcvCmd.Substring(wp, 2), 16);
@@ -608,6 +611,8 @@ namespace ZenneRo
         private void SetRcvData_Set(string RcvCmd)
         {
             int wp = 0;
+
+            if (!System.Text.RegularExpressions.Regex.IsMatch(RcvCmd, "^[0-9A-Fa-f]{58}")) throw new FormatException();
 
             try
             {
@@ -705,6 +710,8 @@ namespace ZenneRo
         {
             int wp = 0;
 
+            if (!System.Text.RegularExpressions.Regex.IsMatch(RcvCmd, "^[0-9A-Fa-f]{4}")) throw new FormatException();
+
             try
             {
                 // The 07H reply carries only two bytes: the tracking value and then bttra_no.
@@ -722,6 +729,8 @@ namespace ZenneRo
         private void SetRcvScr_Set(string RcvCmd)
         {
             int wp = 0;
+
+            if (!System.Text.RegularExpressions.Regex.IsMatch(RcvCmd, "^[0-9A-Fa-f]{4}")) throw new FormatException();
 
             try
             {

@@ -75,12 +75,15 @@ namespace ZenneRo.Tests
                 b.Unit.Version = "Ver2.05";
                 b.Unit.KeyVersion = "KEY 3.10";
                 b.Unit.UserRecord[1] = 3;
+                b.Unit.UserRecord[3] = 4;   // btLansu past its list: yellow, and the rest still painted
                 Assert.Equal("ユーザー設定受信に成功しました", b.Press("BTN_Usr_Rcv"));
                 Assert.Equal("ISW-7082 Ver2.05", b.Text("LBL_Version"));
                 Assert.Equal("3.10", b.Text("LBL_KEYVersion"));
                 Assert.Equal("有り", b.Text("BTN_Pj_use"));
                 Assert.Equal(3, b.Ui.Data<byte[]>("US_Data", "btPj_ctl_mode")[0]);
                 Assert.Equal(3, Ui.Run(() => b.Ui.Get<ComboBox>("CMB_Out1").SelectedIndex));
+                Assert.Equal(Color.Yellow, Ui.Run(() => b.Ui.Get<ComboBox>("CMB_Lansu").BackColor));
+                Assert.Equal("無効", b.Text("BTN_Log"));
             }
         }
 
@@ -125,11 +128,15 @@ namespace ZenneRo.Tests
                 Assert.Equal(0, b.Unit.CommandCount);
 
                 b.Ui.Click("BTN_EncDec_Default");
+                b.Ui.SetData("EncDec_Data", "btLine_gain", new byte[] { 0, 3 });
+                Assert.Equal("未設定の項目があります。\n送信するには全項目を設定してください。", b.Press("BTN_EncDec_AllSend"));
+                b.Ui.SetData("EncDec_Data", "btLine_gain", new byte[] { 0, 0 });
                 b.Ui.Click("BTN_Out_format");
+                b.Ui.Select("CMB_Out_size", 32);   // 自動
                 string held = ((string)b.Ui.Call("CreateCommand_EncDecTData")).TrimEnd('\r');
                 Assert.Equal("エンコーダー/デコーダー設定送信に成功しました", b.Press("BTN_EncDec_AllSend"));
                 Assert.Equal(held, b.Unit.FpgaHex);
-                Assert.Equal(1, b.Unit.FpgaRecord[0]);
+                Assert.Equal(32, b.Unit.FpgaRecord[0]);
                 Assert.Equal(1, b.Unit.FpgaRecord[1]);
             }
         }
@@ -320,8 +327,10 @@ namespace ZenneRo.Tests
         {
             using (var b = new Bench(false))
             {
+                b.Unit.Settings[0] = 0x0E;   // the reply's second character is 'E'
                 b.Unit.Settings[2] = 5;
                 Assert.Equal("設定受信に成功しました", b.Press("BTN_Set_Rcv"));
+                Assert.Equal(0x0E, b.Ui.Data<byte>("Set_Data", "btvideo_select"));
                 Assert.Equal("1920", b.Text("LBL_SDI_H"));
                 Assert.Equal("1080", b.Text("LBL_SDI_V"));
                 Assert.Equal("[05]1280x1024", b.Text("CMB_resolution"));
@@ -419,6 +428,23 @@ namespace ZenneRo.Tests
                 string before = b.Unit.UserHex;
                 Assert.Equal("ELMEVIO-7082をスタンバイ状態にしてください", b.Press("BTN_Usr_Send"));
                 Assert.Equal(before, b.Unit.UserHex);
+            }
+        }
+
+        [Fact]
+        public void A_short_record_is_reported_as_a_failure_and_nothing_changes()
+        {
+            using (var b = new Bench(false))
+            {
+                b.Unit.UserRecord = new byte[100];
+                Assert.StartsWith("ユーザー設定受信に失敗しました", b.Press("BTN_Usr_Rcv"));
+                Assert.Equal(2, b.Ui.Data<byte>("US_Data", "btPj_use"));
+                b.Unit.FpgaRecord = new byte[20];
+                Assert.StartsWith("エンコーダー/デコーダー初期設定受信に失敗しました", b.Press("BTN_EncDec_AllRcv"));
+                Assert.Equal(33, b.Ui.Data<byte>("EncDec_Data", "btOut_size"));
+                b.Unit.Settings = new byte[20];
+                Assert.NotEqual("設定受信に成功しました", b.Press("BTN_Set_Rcv"));
+                Assert.Equal(32, b.Ui.Data<byte>("Set_Data", "btresolution"));
             }
         }
 

@@ -139,7 +139,7 @@ namespace ZenneRo.Tests
         {
             using (var ui = new Ui())
             {
-                string before = Shown(ui);
+                string before = Shown(ui), data = Snap(ui);
                 var header = UsrFile((0, 1));
                 header[0] = "ELMEVIO-7081";
                 var text = UsrFile((0, 1));
@@ -155,6 +155,7 @@ namespace ZenneRo.Tests
                     ui.FilePath = path;
                     Assert.Equal(new[] { LoadFailed }, Said(ui, button));
                     Assert.Equal(before, Shown(ui));
+                    Assert.Equal(data, Snap(ui));
                 }
             }
         }
@@ -212,6 +213,9 @@ namespace ZenneRo.Tests
 
                 Refused("未設定の項目があります。\n保存するには全項目を設定してください。");
                 Defaults(ui, "BTN_Usr_Default", "BTN_EncDec_Default", "BTN_EDID_Default");
+                ui.SetData("EncDec_Data", "btLine_gain", new byte[] { 0, 3 });
+                Refused("未設定の項目があります。\n保存するには全項目を設定してください。");
+                ui.SetData("EncDec_Data", "btLine_gain", new byte[] { 0, 0 });
 
                 ui.Click("BTN_Ana_oto_IN4");       // frees the first analog-input channel
                 ui.Select("CMB_Vol_Sel_1", 10);     // the same as the second one
@@ -227,13 +231,12 @@ namespace ZenneRo.Tests
                 Refused("外部接続機器制御で同じCHが選ばれています。\n保存するにはそれぞれ異なるCHを設定してください。");
                 ui.Select("CMB_Out1", 0);
 
-                ui.Select("CMB_VGA1_EDID", 2);
-                Refused("EDID設定の02. VGA EDID書込みモードが未設定です。\n保存後、送信を行ってください。");
-                ui.Select("CMB_VGA1_EDID", 1);
-
+                ui.Select("CMB_VGA1_EDID", 2);      // a notice only: the save goes on
+                ui.Select("CMB_Out_size", 32);      // 自動
                 ui.FilePath = path;
-                Assert.Equal(new[] { Saved }, Said(ui, button));
+                Assert.Equal(new[] { "EDID設定の02. VGA EDID書込みモードが未設定です。\n保存後、送信を行ってください。", Saved }, Said(ui, button));
                 Assert.Equal("ELMEVIO-7082", File.ReadLines(path).First());
+                Assert.Equal("32", File.ReadLines(path).ElementAt(129));
             }
         }
 
