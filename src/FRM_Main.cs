@@ -795,8 +795,7 @@ namespace ZenneRo
                     // The reply is taken as the data block without an ACK/NAK check. A malformed
                     // block fails while being parsed and is reported by the catch.
                     case "USRREQ\r":
-                        string sRcv2 = Change2_1byte(btCmd);
-                        SetRcvData_USR(sRcv2);
+                        SetRcvData_USR(Change2_1byte(btCmd));
                         CMB_Erace = 1;
                         rcvcmp = true;
                         Smsg = "ユーザー設定受信に成功しました";
@@ -805,8 +804,7 @@ namespace ZenneRo
                         break;
 
                     case "EDIDREQ\r":
-                        string sRcv3 = Change2_1byte(btCmd);
-                        SetRcvData_EDID(sRcv3);
+                        SetRcvData_EDID(Change2_1byte(btCmd));
                         CMB_Erace = 4;
                         rcvcmp = true;
                         Smsg = "EDID設定受信に成功しました";
@@ -818,8 +816,7 @@ namespace ZenneRo
                     case "MKRREQ2\r":
                     case "MKRREQ3\r":
                     case "MKRREQ4\r":
-                        string sRcv4 = Change2_1byte(btCmd);
-                        SetRcvData_PJ(sRcv4);
+                        SetRcvData_PJ(Change2_1byte(btCmd));
                         rcvcmp = true;
                         Smsg = "プロジェクタ設定受信に成功しました";
                         Icon_kind = MessageBoxIcon.Asterisk;

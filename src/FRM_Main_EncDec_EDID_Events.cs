@@ -236,11 +236,10 @@ namespace ZenneRo
 			
 			// The handler is shared by several buttons and dispatches on the control name.
 			// Renaming a button without updating its case makes clicks do nothing.
-			string NowTag = NewBtn.Name.ToString();
 			
 			try
 			{
-				switch(NowTag)
+				switch(NewBtn.Name)
 				{
 					case "BTN_EDID_Rcv":					//受信
 						// Receive calls the same Data_Send as Send; see NowBtn above.

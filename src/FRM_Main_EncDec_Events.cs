@@ -15,10 +15,9 @@ namespace ZenneRo
         {
             Button cBtn = (Button)sender;
             NowBtn = cBtn;
-            string strname = cBtn.Name.ToString();
             try
             {
-                switch (strname)
+                switch (cBtn.Name)
                 {
                     case "BTN_EncDec_OutKindSend":
                         // A value at or above the item's option count means the item is unset.
@@ -176,7 +175,7 @@ namespace ZenneRo
                     default: break;
                 }
             }
-            catch (Exception Ex) { }
+            catch { }
         }
 
 
@@ -189,10 +188,9 @@ namespace ZenneRo
             // The pressed button is stored in NowBtn before Data_Send runs, the same as in the
             // single-item handler.
             NowBtn = cBtn;
-            string strname = cBtn.Name.ToString();
             try
             {
-                switch (strname)
+                switch (cBtn.Name)
                 {
 
                     case "BTN_EncDec_AllRcv":
@@ -484,7 +482,7 @@ namespace ZenneRo
                     default: break;
                 }
             }
-            catch (Exception Ex) { }
+            catch { }
         }
 
 

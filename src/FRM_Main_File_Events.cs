@@ -205,8 +205,7 @@ namespace ZenneRo
                         PJDataSet();
 
                         // PJNum is zero-based, so PJNum 0 is reported as OUT1.
-                        string strNum = (PJNum + 1).ToString();
-                        MessageBox.Show("OUT" + strNum + "の設定ファイル読込みに成功しました。",
+                        MessageBox.Show("OUT" + (PJNum + 1) + "の設定ファイル読込みに成功しました。",
                                         "ELMEVIO-7082コミュニケーションツール",
                                         MessageBoxButtons.OK,
                                         MessageBoxIcon.Information);
@@ -234,9 +233,6 @@ namespace ZenneRo
         /// </summary>
         private void File_Save()
         {
-            DialogResult DR;
-            System.Collections.ArrayList FileDataAry = new System.Collections.ArrayList();
- 
             // As with loading, only these buttons and the projector button set the folder and
             // filter.
             if ((NowBtn == BTN_File_Save) || (NowBtn == BTN_Mente_File_Save) || (NowBtn == BTN_EncDec_File_Save) || (NowBtn == BTN_Set_File_Save) || (NowBtn == BTN_EDID_File_Save))
@@ -252,9 +248,7 @@ namespace ZenneRo
 
             SFD_File_Save.FileName = "";
             // Cancel leaves everything unchanged and shows no message.
-            DR = SFD_File_Save.ShowDialog();
-
-            if (DR == DialogResult.OK)
+            if (SFD_File_Save.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

@@ -305,8 +305,6 @@ namespace ZenneRo
 
             try
             {
-                int iLen = RcvCmd.Length;
-
                 // Every field arrives as two hex characters, read strictly in this order. The
                 // order must match CreateCommand_USMTData field for field, or every later value
                 // shifts by one byte. Example: "0A" gives 0x0A (10).
@@ -752,8 +750,6 @@ namespace ZenneRo
         {
             // The command starts empty, so an exception on the very first field returns "".
             string command = "";
-            string sWork = "";
-            int wp = 0;
 
             try
             {
@@ -935,7 +931,6 @@ namespace ZenneRo
                     command = command + US_Data.btDummy[i].ToString("X2");
                 }
 
-                int iLeng = command.Length;
                 // 連文字列出力時には改行コードを付ける
                 command = command + "\x0D";
             }
