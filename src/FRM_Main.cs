@@ -858,12 +858,12 @@ namespace ZenneRo
                                 }
                                 else if (NowBtn == BTN_Usr_Send)
                                 {
-                                    if (nToolType == (int)eToolType.N)
+                                    if (nToolType == eToolType.N)
                                     {
                                         NowSendCmd = "USRSET\r";
                                         SendCommand(CreateCommand(NowSendCmd));
                                     }
-                                    else if (nToolType == (int)eToolType.NV)
+                                    else if (nToolType == eToolType.NV)
                                     {
                                         NowSendCmd = "USRSET\r";
                                         SendCommand(CreateCommand(NowSendCmd));

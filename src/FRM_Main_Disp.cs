@@ -15,7 +15,7 @@ namespace ZenneRo
         private Set_Data Set_Data = new Set_Data();
         private PJ_Data[] PJ_Data = { new PJ_Data(), new PJ_Data(), new PJ_Data(), new PJ_Data() };
         private FM_EDID FM_EDID = new FM_EDID();
-        private int nToolType = (int)eToolType.N;
+        private eToolType nToolType = eToolType.N;
 
         private ComboBox[,] CMB_PjCmd_Ary_Out;
         private Button NowBtn, BtnNow;
