@@ -1440,7 +1440,7 @@ namespace ZenneRo
             this.CMB_HDMI1_EDID.Location = new Point(180, 50);
             this.CMB_HDMI1_EDID.Name = "CMB_HDMI1_EDID";
             this.CMB_HDMI1_EDID.Size = new Size(120, 24);
-            this.CMB_HDMI1_EDID.SelectionChangeCommitted += new EventHandler(this.CMB_EDIDt_SelectionChangeCommitted);
+            this.CMB_HDMI1_EDID.SelectionChangeCommitted += new EventHandler(this.CMB_EDID_SelectionChangeCommitted);
             this.TAB_EDID.Controls.Add(this.CMB_HDMI1_EDID);
             this.LBL_DigEDIDVersion1.Location = new Point(630, 50);
             this.LBL_DigEDIDVersion1.Name = "LBL_DigEDIDVersion1";
@@ -1451,7 +1451,7 @@ namespace ZenneRo
             this.CMB_HDMI2_EDID.Location = new Point(180, 78);
             this.CMB_HDMI2_EDID.Name = "CMB_HDMI2_EDID";
             this.CMB_HDMI2_EDID.Size = new Size(120, 24);
-            this.CMB_HDMI2_EDID.SelectionChangeCommitted += new EventHandler(this.CMB_EDIDt_SelectionChangeCommitted);
+            this.CMB_HDMI2_EDID.SelectionChangeCommitted += new EventHandler(this.CMB_EDID_SelectionChangeCommitted);
             this.TAB_EDID.Controls.Add(this.CMB_HDMI2_EDID);
             this.LBL_DigEDIDVersion2.Location = new Point(630, 78);
             this.LBL_DigEDIDVersion2.Name = "LBL_DigEDIDVersion2";
@@ -1462,7 +1462,7 @@ namespace ZenneRo
             this.CMB_HDMI3_EDID.Location = new Point(180, 106);
             this.CMB_HDMI3_EDID.Name = "CMB_HDMI3_EDID";
             this.CMB_HDMI3_EDID.Size = new Size(120, 24);
-            this.CMB_HDMI3_EDID.SelectionChangeCommitted += new EventHandler(this.CMB_EDIDt_SelectionChangeCommitted);
+            this.CMB_HDMI3_EDID.SelectionChangeCommitted += new EventHandler(this.CMB_EDID_SelectionChangeCommitted);
             this.TAB_EDID.Controls.Add(this.CMB_HDMI3_EDID);
             this.LBL_DigEDIDVersion3.Location = new Point(630, 106);
             this.LBL_DigEDIDVersion3.Name = "LBL_DigEDIDVersion3";
@@ -1473,7 +1473,7 @@ namespace ZenneRo
             this.CMB_HDMI4_EDID.Location = new Point(180, 134);
             this.CMB_HDMI4_EDID.Name = "CMB_HDMI4_EDID";
             this.CMB_HDMI4_EDID.Size = new Size(120, 24);
-            this.CMB_HDMI4_EDID.SelectionChangeCommitted += new EventHandler(this.CMB_EDIDt_SelectionChangeCommitted);
+            this.CMB_HDMI4_EDID.SelectionChangeCommitted += new EventHandler(this.CMB_EDID_SelectionChangeCommitted);
             this.TAB_EDID.Controls.Add(this.CMB_HDMI4_EDID);
             this.LBL_DigEDIDVersion4.Location = new Point(630, 134);
             this.LBL_DigEDIDVersion4.Name = "LBL_DigEDIDVersion4";
@@ -1484,7 +1484,7 @@ namespace ZenneRo
             this.CMB_HDMI5_EDID.Location = new Point(180, 162);
             this.CMB_HDMI5_EDID.Name = "CMB_HDMI5_EDID";
             this.CMB_HDMI5_EDID.Size = new Size(120, 24);
-            this.CMB_HDMI5_EDID.SelectionChangeCommitted += new EventHandler(this.CMB_EDIDt_SelectionChangeCommitted);
+            this.CMB_HDMI5_EDID.SelectionChangeCommitted += new EventHandler(this.CMB_EDID_SelectionChangeCommitted);
             this.TAB_EDID.Controls.Add(this.CMB_HDMI5_EDID);
             this.LBL_DigEDIDVersion5.Location = new Point(630, 162);
             this.LBL_DigEDIDVersion5.Name = "LBL_DigEDIDVersion5";
@@ -1495,7 +1495,7 @@ namespace ZenneRo
             this.CMB_HDMI6_EDID.Location = new Point(180, 190);
             this.CMB_HDMI6_EDID.Name = "CMB_HDMI6_EDID";
             this.CMB_HDMI6_EDID.Size = new Size(120, 24);
-            this.CMB_HDMI6_EDID.SelectionChangeCommitted += new EventHandler(this.CMB_EDIDt_SelectionChangeCommitted);
+            this.CMB_HDMI6_EDID.SelectionChangeCommitted += new EventHandler(this.CMB_EDID_SelectionChangeCommitted);
             this.TAB_EDID.Controls.Add(this.CMB_HDMI6_EDID);
             this.LBL_DigEDIDVersion6.Location = new Point(630, 190);
             this.LBL_DigEDIDVersion6.Name = "LBL_DigEDIDVersion6";
@@ -1506,7 +1506,7 @@ namespace ZenneRo
             this.CMB_VGA1_EDID.Location = new Point(180, 218);
             this.CMB_VGA1_EDID.Name = "CMB_VGA1_EDID";
             this.CMB_VGA1_EDID.Size = new Size(120, 24);
-            this.CMB_VGA1_EDID.SelectionChangeCommitted += new EventHandler(this.CMB_EDIDt_SelectionChangeCommitted);
+            this.CMB_VGA1_EDID.SelectionChangeCommitted += new EventHandler(this.CMB_EDID_SelectionChangeCommitted);
             this.TAB_EDID.Controls.Add(this.CMB_VGA1_EDID);
             this.LBL_AnaEDIDVersion1.Location = new Point(630, 218);
             this.LBL_AnaEDIDVersion1.Name = "LBL_AnaEDIDVersion1";
@@ -1517,7 +1517,7 @@ namespace ZenneRo
             this.CMB_VGA2_EDID.Location = new Point(180, 246);
             this.CMB_VGA2_EDID.Name = "CMB_VGA2_EDID";
             this.CMB_VGA2_EDID.Size = new Size(120, 24);
-            this.CMB_VGA2_EDID.SelectionChangeCommitted += new EventHandler(this.CMB_EDIDt_SelectionChangeCommitted);
+            this.CMB_VGA2_EDID.SelectionChangeCommitted += new EventHandler(this.CMB_EDID_SelectionChangeCommitted);
             this.TAB_EDID.Controls.Add(this.CMB_VGA2_EDID);
             this.LBL_AnaEDIDVersion2.Location = new Point(630, 246);
             this.LBL_AnaEDIDVersion2.Name = "LBL_AnaEDIDVersion2";
@@ -1528,7 +1528,7 @@ namespace ZenneRo
             this.CMB_VGA3_EDID.Location = new Point(180, 274);
             this.CMB_VGA3_EDID.Name = "CMB_VGA3_EDID";
             this.CMB_VGA3_EDID.Size = new Size(120, 24);
-            this.CMB_VGA3_EDID.SelectionChangeCommitted += new EventHandler(this.CMB_EDIDt_SelectionChangeCommitted);
+            this.CMB_VGA3_EDID.SelectionChangeCommitted += new EventHandler(this.CMB_EDID_SelectionChangeCommitted);
             this.TAB_EDID.Controls.Add(this.CMB_VGA3_EDID);
             this.LBL_AnaEDIDVersion3.Location = new Point(630, 274);
             this.LBL_AnaEDIDVersion3.Name = "LBL_AnaEDIDVersion3";

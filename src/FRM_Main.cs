@@ -210,7 +210,7 @@ namespace ZenneRo
                         {
                             string sRcv = Change2_1byte(btCmd);
                             SetRcvData_EncDec(sRcv);
-                            CMB_Erace = 2;
+                            nCmbErase = 2;
 
                             // A full read ends here. The SET* follow-ups instead continue to VER\r
                             // and finish there.
@@ -573,11 +573,11 @@ namespace ZenneRo
                             // Each list entry is matched on its characters 1 and 2. If several
                             // entries match, the last one wins. If none matches, sReso keeps its
                             // previous value.
-                            for (int i5 = 0; i5 < EncDec_Data.sResoList.Length; i5++)
+                            for (int i = 0; i < EncDec_Data.sResoList.Length; i++)
                             {
-                                if (sRcv == EncDec_Data.sResoList[i5].Substring(1, 2))
+                                if (sRcv == EncDec_Data.sResoList[i].Substring(1, 2))
                                 {
-                                    EncDec_Data.sReso = EncDec_Data.sResoList[i5];
+                                    EncDec_Data.sReso = EncDec_Data.sResoList[i];
                                 }
                             }
 
@@ -611,7 +611,7 @@ namespace ZenneRo
                         break;
 
                     case "DISP?\r":
-                        CMB_Erace = 3;
+                        nCmbErase = 3;
                         rcvcmp = true;
                         if ((btCmd[0] == 'D') && btCmd[1] == 'I' && (btCmd[2] == 'S') && btCmd[3] == 'P')
                         {
@@ -648,7 +648,7 @@ namespace ZenneRo
                         break;
 
                     case "SCLSIZE?\r":
-                        CMB_Erace = 3;
+                        nCmbErase = 3;
                         rcvcmp = true;
                         if ((btCmd[0] == 'S') && btCmd[1] == 'C' && (btCmd[2] == 'L') && btCmd[3] == 'S' && btCmd[4] == 'I' && btCmd[5] == 'Z' && btCmd[6] == 'E')
                         {
@@ -720,7 +720,7 @@ namespace ZenneRo
                         break;
 
                     case "RESO?\r":
-                        CMB_Erace = 3;
+                        nCmbErase = 3;
                         rcvcmp = true;
                         if ((btCmd[0] == 'R') && btCmd[1] == 'E' && (btCmd[2] == 'S') && btCmd[3] == 'O')
                         {
@@ -796,7 +796,7 @@ namespace ZenneRo
                     // block fails while being parsed and is reported by the catch.
                     case "USRREQ\r":
                         SetRcvData_USR(Change2_1byte(btCmd));
-                        CMB_Erace = 1;
+                        nCmbErase = 1;
                         rcvcmp = true;
                         Smsg = "ユーザー設定受信に成功しました";
                         Icon_kind = MessageBoxIcon.Asterisk;
@@ -805,7 +805,7 @@ namespace ZenneRo
 
                     case "EDIDREQ\r":
                         SetRcvData_EDID(Change2_1byte(btCmd));
-                        CMB_Erace = 4;
+                        nCmbErase = 4;
                         rcvcmp = true;
                         Smsg = "EDID設定受信に成功しました";
                         Icon_kind = MessageBoxIcon.Asterisk;
@@ -1128,7 +1128,7 @@ namespace ZenneRo
                             {
                                 string sRcv = Change2_1byte(btCmd);
                                 SetRcvData_Set(sRcv);
-                                CMB_Erace = 1;
+                                nCmbErase = 1;
                                 // The four digits are joined from the most significant (H4) down
                                 // to H1. Digits 1, 9, 2, 0 give "1920". Each byte is expected to
                                 // hold a single digit.
@@ -1323,12 +1323,12 @@ namespace ZenneRo
                         TMR_ConnectError.Enabled = false;
                         if (Icon_kind != MessageBoxIcon.None)
                         {
-                            // Copies the locals into the fields of the same name, because DelSet2
+                            // Copies the locals into the fields of the same name, because DelMessage
                             // runs on the UI thread and reads the fields. Without this copy the
                             // dialog would show stale text.
                             this.Smsg = Smsg;
                             this.Icon_kind = Icon_kind;
-                            this.Invoke(DelSet2);
+                            this.Invoke(DelMessage);
                         }
                         // Reset on every completed exchange so the next EDID send starts again
                         // from block 0.

@@ -18,12 +18,12 @@ namespace ZenneRo
         private eToolType nToolType = eToolType.N;
 
         private ComboBox[,] CMB_PjCmd_Ary_Out;
-        private Button NowBtn, BtnNow;
+        private Button NowBtn, LightBtn;
         private string NowSendCmd = "";
-        private int PJNum, nEDIDSETcounter, EDID_Sending, CMB_Erace;
+        private int PJNum, nEDIDSETcounter, EDID_Sending, nCmbErase;
         private string sVersion = "", sFPGAVer = "", sFPGAVer2 = "", sKEYVer = "", sTra = "", sScr = "", sSDI_H = "", sSDI_V = "", Smsg = "";
         private MessageBoxIcon Icon_kind;
-        private MethodInvoker DelSet, DelSet2, DelProgressBar;
+        private MethodInvoker DelSet, DelMessage, DelProgressBar;
 
         public FRM_Main()
         {
@@ -57,7 +57,7 @@ namespace ZenneRo
             }
 
             DelSet = new MethodInvoker(Disp_RcvData);
-            DelSet2 = new MethodInvoker(Disp_Message);
+            DelMessage = new MethodInvoker(Disp_Message);
             DelProgressBar = new MethodInvoker(Disp_ProgressBar);
 
             CMB_PJ_Out.SelectedIndex = 0;
@@ -218,26 +218,26 @@ namespace ZenneRo
         // DelSet：受信後の画面更新
         private void Disp_RcvData()
         {
-            if (CMB_Erace == 1)
+            if (nCmbErase == 1)
             {
                 RemoveNoData(CMB_Off, CMB_Out1, CMB_Out2, CMB_Lansu, CMB_Vol_Sel_1, CMB_Vol_Sel_2, CMB_Vol_Sel_3,
                     CMB_Off_Djgital, CMB_Off_Analog, CMB_Off_SDI, CMB_resolution, CMB_scaler, CMB_HDMI_edid_write, CMB_VGA_edid_write);
                 foreach (ComboBox Cmb in CMB_PjCmd_Ary_Out) Cmb.Items.Remove("No Data");
             }
-            else if (CMB_Erace == 2)
+            else if (nCmbErase == 2)
             {
                 RemoveNoData(CMB_Out_size, CMB_HDCP_mask, CMB_HDMI_av_out, CMB_SDI_out1_1, CMB_SDI_out1_2, CMB_SDI_out2_1, CMB_SDI_out2_2,
                     CMB_Line_gain1, CMB_Line_gain2, CMB_btSDI_av_out1, CMB_btSDI_av_out2, CMB_Off_color, CMB_EDID_GetTime);
             }
-            else if (CMB_Erace == 3)
+            else if (nCmbErase == 3)
             {
                 RemoveNoData(CMB_Out_size_adjust, CMB_Scl_size_adjust, CMB_Slt_Input_adjust);
             }
-            else if (CMB_Erace == 4)
+            else if (nCmbErase == 4)
             {
                 RemoveNoData(CMB_HDMI1_EDID, CMB_HDMI2_EDID, CMB_HDMI3_EDID, CMB_HDMI4_EDID, CMB_HDMI5_EDID, CMB_HDMI6_EDID, CMB_VGA1_EDID, CMB_VGA2_EDID, CMB_VGA3_EDID);
             }
-            CMB_Erace = 0;
+            nCmbErase = 0;
 
             UserDataSet();
             EncDecDataSet();
@@ -255,7 +255,7 @@ namespace ZenneRo
             if (EDID_Sending == 0 && FM_EDID.Visible) FM_EDID.Hide();
         }
 
-        // DelSet2：結果のメッセージ（やり取りの終わり）
+        // DelMessage：結果のメッセージ（やり取りの終わり）
         private void Disp_Message()
         {
             if (FM_EDID.Visible) FM_EDID.Hide();
@@ -270,7 +270,7 @@ namespace ZenneRo
 
         private void TMR_Light_Tick(object sender, EventArgs e)
         {
-            BtnNow.BackColor = Color.DarkGray;
+            LightBtn.BackColor = Color.DarkGray;
             TMR_Light.Enabled = false;
         }
 
@@ -401,7 +401,7 @@ namespace ZenneRo
             }
         }
 
-        private void PJFileDataSete(System.Collections.ArrayList FileList)
+        private void PJFileDataSet(System.Collections.ArrayList FileList)
         {
             PJ_Data[PJNum].btMkcd = byte.Parse((String)FileList[0]);
             PJ_Data[PJNum].btKansi_cd = byte.Parse((String)FileList[1]);

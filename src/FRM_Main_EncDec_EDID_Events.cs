@@ -162,7 +162,7 @@ namespace ZenneRo
 			catch{}
 		}
 		
-		private void CMB_EDIDt_SelectionChangeCommitted(object sender, System.EventArgs e)
+		private void CMB_EDID_SelectionChangeCommitted(object sender, System.EventArgs e)
 		{//EDID設定内のセレクトボタンが押されたときの処理
 			try
 			{

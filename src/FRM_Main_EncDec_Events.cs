@@ -157,8 +157,8 @@ namespace ZenneRo
                         BTN_Phase_Minus.BackColor = Color.DarkGray;
                         BTN_Phase_Default.BackColor = Color.DarkGray;
                         BTN_Phase_Plus.BackColor = Color.DarkGray;
-                        BtnNow = (Button)sender;
-                        BtnNow.BackColor = Color.FromArgb(255, 192, 192);
+                        LightBtn = (Button)sender;
+                        LightBtn.BackColor = Color.FromArgb(255, 192, 192);
                         TMR_Light.Enabled = true;
                         Data_Send();
                         break;

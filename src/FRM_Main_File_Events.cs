@@ -59,16 +59,16 @@ namespace ZenneRo
                         }
                     }
 
-                    string DataAry;
+                    string sLine;
 
                     //最後まで繰り返し
-                    while ((DataAry = sr.ReadLine()) != null)
+                    while ((sLine = sr.ReadLine()) != null)
                     {
                         //読み込んだものをArrayListに追加
-                        int inx = DataAry.IndexOf(",");
+                        int inx = sLine.IndexOf(",");
                         if (inx >= 0)
-                            DataAry = DataAry.Remove(inx,1);
-                        FileDataAry.Add(DataAry); 
+                            sLine = sLine.Remove(inx,1);
+                        FileDataAry.Add(sLine); 
                     }
 
                     if ((NowBtn == BTN_File_Slt) || (NowBtn == BTN_Mente_File_Slt) || (NowBtn == BTN_EncDec_File_Slt) || (NowBtn == BTN_Set_File_Slt) || (NowBtn == BTN_EDID_File_Slt))
@@ -93,7 +93,7 @@ namespace ZenneRo
                         SetPJAckFormInit();
                         PJ_Data[PJNum].btKansi_cd = 0;
                         PJ_Data[PJNum].btMkcd = 0;
-                        PJFileDataSete(FileDataAry);
+                        PJFileDataSet(FileDataAry);
                         LBL_PJ_FileName.Text = Path.GetFileName(OFD_File_Slt.FileName);
                     }
 
@@ -461,7 +461,7 @@ namespace ZenneRo
         /// <summary>
         /// メンテファイルデータの設定
         /// </summary>
-        private void MenteFileDataSete()
+        private void MenteFileDataSet()
         {
             
         }
