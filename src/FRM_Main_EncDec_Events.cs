@@ -396,7 +396,7 @@ namespace ZenneRo
                             if (MessageBox.Show("ｱﾅﾛｸﾞ音声入力CH指定で同じCHが選ばれています。\n保存するにはそれぞれ異なるCHを設定してください。", "ｱﾅﾛｸﾞ音声入力CH指定", MessageBoxButtons.OK, MessageBoxIcon.Error) == DialogResult.OK) break;
                         }
 
-                        //操作⑨
+                        //パワーオン時の入力選択
                         if (US_Data.btSousa_mode == 0 && (US_Data.btIni_ch[0] >= 9 || US_Data.btIni_ch[1] >= 9))
                         {
                             if (MessageBox.Show("パワーオン時の入力選択で操作モードの範囲外のCHが選ばれています。\n保存するには範囲内のCHを設定してください。", "パワーオン時の入力選択", MessageBoxButtons.OK, MessageBoxIcon.Error) == DialogResult.OK) break;
