@@ -536,21 +536,14 @@ namespace ZenneRo
                         // reported by the catch.
                         if ((btCmd[0] == 'I') && btCmd[1] == 'N' && (btCmd[2] == 'S') && btCmd[3] == 'I' && (btCmd[4] == 'Z') && btCmd[5] == 'E')
                         {
-                            string sGetF = System.Text.Encoding.GetEncoding("shift_jis").GetString(btCmd, 6, 1);
-                            string sGetR = System.Text.Encoding.GetEncoding("shift_jis").GetString(btCmd, 8, 9);
-                            string sGet1 = System.Text.Encoding.GetEncoding("shift_jis").GetString(btCmd, 18, 5);
-                            string sGet2 = System.Text.Encoding.GetEncoding("shift_jis").GetString(btCmd, 24, 4);
-                            string sGet3 = System.Text.Encoding.GetEncoding("shift_jis").GetString(btCmd, 29, 4);
-
-                            EncDec_Data.sGetFormat = sGetF;
+                            EncDec_Data.sGetFormat = System.Text.Encoding.GetEncoding("shift_jis").GetString(btCmd, 6, 1);
                             // The 9-character resolution field separates its two numbers with a
                             // space, which is shown as 'x'. For example, "1920 1080" becomes
                             // "1920x1080".
-                            sGetR = sGetR.Replace(" ", "x");
-                            EncDec_Data.sGetResolution = sGetR;
-                            EncDec_Data.sGet1 = sGet1;
-                            EncDec_Data.sGet2 = sGet2;
-                            EncDec_Data.sGet3 = sGet3;
+                            EncDec_Data.sGetResolution = System.Text.Encoding.GetEncoding("shift_jis").GetString(btCmd, 8, 9).Replace(" ", "x");
+                            EncDec_Data.sGet1 = System.Text.Encoding.GetEncoding("shift_jis").GetString(btCmd, 18, 5);
+                            EncDec_Data.sGet2 = System.Text.Encoding.GetEncoding("shift_jis").GetString(btCmd, 24, 4);
+                            EncDec_Data.sGet3 = System.Text.Encoding.GetEncoding("shift_jis").GetString(btCmd, 29, 4);
 
                             Smsg = "解像度取得に成功しました";
                             Icon_kind = MessageBoxIcon.Asterisk;
